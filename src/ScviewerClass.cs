@@ -610,5 +610,62 @@ namespace SCVIEWERLib
 		[SpecialName]
 		[DispId(213)]
 		public virtual extern void set_MarkupElementLock(int Handle, int value);
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event _DScviewerEvents_MouseMoveEventHandler MouseMove;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event _DScviewerEvents_ProgressEventHandler Progress;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event _DScviewerEvents_MouseDownEventHandler MouseDown;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event _DScviewerEvents_MouseUpEventHandler MouseUp;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event _DScviewerEvents_KeyDownEventHandler KeyDown;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event _DScviewerEvents_KeyUpEventHandler KeyUp;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event _DScviewerEvents_AfterPrintEventHandler AfterPrint;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event _DScviewerEvents_NewElementCreatedEventHandler NewElementCreated;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event _DScviewerEvents_CalibrationCompleteEventHandler CalibrationComplete;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event _DScviewerEvents_ElementDeletedEventHandler ElementDeleted;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event _DScviewerEvents_MeasureCompleteEventHandler MeasureComplete;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event _DScviewerEvents_MeasuredValueEventHandler MeasuredValue;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event _DScviewerEvents_CounterCompletedEventHandler CounterCompleted;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event _DScviewerEvents_FileOpenPasswordEventHandler FileOpenPassword;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event _DScviewerEvents_MarkupMouseHoverEventHandler MarkupMouseHover;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event _DScviewerEvents_DeleteElementConfirmEventHandler DeleteElementConfirm;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event _DScviewerEvents_ElementModifiedEventHandler ElementModified;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event _DScviewerEvents_ZoomChangedEventHandler ZoomChanged;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event _DScviewerEvents_FileLoadCompleteEventHandler FileLoadComplete;
 	}
 }
