@@ -4,7 +4,7 @@ using stdole;
 namespace SCVIEWERLib
 {
 	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
-	[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+	[InterfaceType(ComInterfaceType.InterfaceIsDual)]
 	[Guid("FC11B8D6-54AD-46E2-95BC-6D7E2D4C5F67")]
 	[ComImport]
 	public interface Scviewer
