@@ -5,10 +5,10 @@ namespace SCVIEWERLib
     using System;
     
     
-    [TypeLibType(((short)(4112)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     [Guid("D4702A24-A9E2-11D3-88AF-8433F40DFF7A")]
     [ComImport()]
-    [InterfaceType(((short)(2)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DScviewer
     {
 

@@ -2,7 +2,7 @@ namespace SCVIEWERLib {
     
     
     [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_DScviewerEvents), typeof(_DScviewerEvents_EventProvider))]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public interface _DScviewerEvents_Event {
         
