@@ -43,7 +43,7 @@ namespace SCVIEWERLib {
             // These 16 bytes form the interface identifier of the event interface whose connection
             // point is wanted. FindConnectionPoint takes the identifier by ref, which is why it is
             // held in a local.
-            System.Guid tmp = new System.Guid(new byte[] {
+            System.Guid eventsInterfaceId = new System.Guid(new byte[] {
                     37, 
                     42, 
                     112, 
@@ -62,8 +62,8 @@ namespace SCVIEWERLib {
                     122});
             // If this call throws, m_ConnectionPoint stays null and the list is untouched. The
             // failing add_ then adds nothing, and a later add_ tries Init again.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsInterfaceId, out pCP);
+            this.m_ConnectionPoint = pCP;
             // A fresh empty helper list is created only here, right after the connection point has
             // been obtained.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
