@@ -80,11 +80,11 @@ namespace SCVIEWERLib
             }
         }
 
-        public void AfterPrint(int pages, int status)
+        public void AfterPrint(int hdc, int page)
         {
             if (this.m_AfterPrintDelegate != null)
             {
-                this.m_AfterPrintDelegate(pages, status);
+                this.m_AfterPrintDelegate(hdc, page);
                 return;
             }
         }
@@ -98,11 +98,11 @@ namespace SCVIEWERLib
             }
         }
 
-        public void CalibrationComplete(double scale)
+        public void CalibrationComplete(double measuredValue)
         {
             if (this.m_CalibrationCompleteDelegate != null)
             {
-                this.m_CalibrationCompleteDelegate(scale);
+                this.m_CalibrationCompleteDelegate(measuredValue);
                 return;
             }
         }
@@ -116,20 +116,20 @@ namespace SCVIEWERLib
             }
         }
 
-        public void MeasureComplete(int measureType, double firstValue, double secondValue, double thirdValue)
+        public void MeasureComplete(int measureType, double length, double area, double perimeter)
         {
             if (this.m_MeasureCompleteDelegate != null)
             {
-                this.m_MeasureCompleteDelegate(measureType, firstValue, secondValue, thirdValue);
+                this.m_MeasureCompleteDelegate(measureType, length, area, perimeter);
                 return;
             }
         }
 
-        public void MeasuredValue(int measureType, double firstValue, double secondValue, double thirdValue)
+        public void MeasuredValue(int measureType, double length, double area, double perimeter)
         {
             if (this.m_MeasuredValueDelegate != null)
             {
-                this.m_MeasuredValueDelegate(measureType, firstValue, secondValue, thirdValue);
+                this.m_MeasuredValueDelegate(measureType, length, area, perimeter);
                 return;
             }
         }
@@ -152,20 +152,20 @@ namespace SCVIEWERLib
             }
         }
 
-        public void MarkupMouseHover(int elementId, int x, int y)
+        public void MarkupMouseHover(int x, int y, int elementId)
         {
             if (this.m_MarkupMouseHoverDelegate != null)
             {
-                this.m_MarkupMouseHoverDelegate(elementId, x, y);
+                this.m_MarkupMouseHoverDelegate(x, y, elementId);
                 return;
             }
         }
 
-        public void DeleteElementConfirm(int elementId, ref int cancel)
+        public void DeleteElementConfirm(int elementId, ref int action)
         {
             if (this.m_DeleteElementConfirmDelegate != null)
             {
-                this.m_DeleteElementConfirmDelegate(elementId, ref cancel);
+                this.m_DeleteElementConfirmDelegate(elementId, ref action);
                 return;
             }
         }

@@ -93,10 +93,10 @@ namespace SCVIEWERLib.Tests {
         public void RemovingAHandlerNeverAddedChangesNothing() {
             _DScviewerEvents_Event viewer = CreateProvider(this.control);
             int calls = 0;
-            viewer.AfterPrint -= (pages, status) => calls++;
-            viewer.AfterPrint += (pages, status) => calls++;
+            viewer.AfterPrint -= (hdc, page) => calls++;
+            viewer.AfterPrint += (hdc, page) => calls++;
             
-            viewer.AfterPrint -= (pages, status) => calls--;
+            viewer.AfterPrint -= (hdc, page) => calls--;
             viewer.Progress -= percent => calls--;
             this.control.Raise(sink => sink.AfterPrint(1, 2));
             
