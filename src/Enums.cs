@@ -2,15 +2,6 @@ namespace SCVIEWERLib {
     using System;
     
     
-    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void _DScviewerEvents_ElementModifiedEventHandler(int Handle, int Action);
-
-    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void _DScviewerEvents_ZoomChangedEventHandler();
-
-    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void _DScviewerEvents_FileLoadCompleteEventHandler();
-
     public enum enumZoomType {
 
         ZoomAll = 1,

@@ -130,4 +130,13 @@ namespace SCVIEWERLib {
 
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _DScviewerEvents_DeleteElementConfirmEventHandler(int Handle, ref int Action);
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DScviewerEvents_ElementModifiedEventHandler(int Handle, int Action);
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DScviewerEvents_ZoomChangedEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DScviewerEvents_FileLoadCompleteEventHandler();
 }
