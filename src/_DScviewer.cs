@@ -478,7 +478,7 @@ namespace SCVIEWERLib
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [SpecialName()]
         [DispId(163)]
-        void set_MarkupElementText(int Handle, [MarshalAs(UnmanagedType.BStr)] string p1);
+        void set_MarkupElementText(int Handle, [MarshalAs(UnmanagedType.BStr)] string value);
 
         [PreserveSig()]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -490,7 +490,7 @@ namespace SCVIEWERLib
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [SpecialName()]
         [DispId(164)]
-        void set_MarkupLayerState(int Layer, int p1);
+        void set_MarkupLayerState(int Layer, int value);
 
         [PreserveSig()]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -570,7 +570,7 @@ namespace SCVIEWERLib
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [SpecialName()]
         [DispId(183)]
-        void set_MarkupLayerColor(int Layer, [ComAliasName("stdole.OLE_COLOR")] uint p1);
+        void set_MarkupLayerColor(int Layer, [ComAliasName("stdole.OLE_COLOR")] uint value);
 
         [PreserveSig()]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -583,7 +583,7 @@ namespace SCVIEWERLib
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [SpecialName()]
         [DispId(184)]
-        void set_MarkupElementName(int Handle, [MarshalAs(UnmanagedType.BStr)] string p1);
+        void set_MarkupElementName(int Handle, [MarshalAs(UnmanagedType.BStr)] string value);
 
         [PreserveSig()]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -596,7 +596,7 @@ namespace SCVIEWERLib
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [SpecialName()]
         [DispId(185)]
-        void set_MarkupElementGroup(int Handle, [MarshalAs(UnmanagedType.BStr)] string p1);
+        void set_MarkupElementGroup(int Handle, [MarshalAs(UnmanagedType.BStr)] string value);
 
         [PreserveSig()]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -628,7 +628,7 @@ namespace SCVIEWERLib
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [SpecialName()]
         [DispId(191)]
-        void set_MarkupElementOpacity(int Handle, double p1);
+        void set_MarkupElementOpacity(int Handle, double value);
 
         [PreserveSig()]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -665,7 +665,7 @@ namespace SCVIEWERLib
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [SpecialName()]
         [DispId(198)]
-        void set_MarkupElementState(int Handle, int p1);
+        void set_MarkupElementState(int Handle, int value);
 
         [PreserveSig()]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -677,7 +677,7 @@ namespace SCVIEWERLib
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [SpecialName()]
         [DispId(199)]
-        void set_MarkupElementPage(int Handle, int p1);
+        void set_MarkupElementPage(int Handle, int value);
 
         [PreserveSig()]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -754,6 +754,6 @@ namespace SCVIEWERLib
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [SpecialName()]
         [DispId(213)]
-        void set_MarkupElementLock(int Handle, int p1);
+        void set_MarkupElementLock(int Handle, int value);
     }
 }
